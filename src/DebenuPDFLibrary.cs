@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace QuickQPHelp
 {
-    class DebenuPDFLibrary
+    public class DebenuPDFLibrary
     {
         public DebenuPDFLibrary() 
         {
